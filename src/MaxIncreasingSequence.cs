@@ -13,7 +13,7 @@ class MaxIncreasingSequence
             arr1[i] = int.Parse(Console.ReadLine());
         }
 
-        int[] arr2 = new int[input];
+        int?[] arr2 = new int?[input];
         int count = 0;
         int max = 0;
         for (int i = 1; i < input; i++)
@@ -36,8 +36,8 @@ class MaxIncreasingSequence
         }
         for (int i = 0; i < input; i++)
         {
-            // Zero marks a slot never filled, so a zero that belongs to a run is skipped too.
-            if (arr2[i] != 0)
+            // Null marks a slot never filled.
+            if (arr2[i] != null)
             {
                 Console.Write(arr2[i] + ",");
             }
