@@ -32,7 +32,12 @@ class MaxIncreasingSequence
                 {
                     max = count;
                 }
+                count = 0;
             }
+        }
+        if (max < count)
+        {
+            max = count;
         }
         for (int i = 0; i < input; i++)
         {
